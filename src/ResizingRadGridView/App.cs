@@ -1,0 +1,9 @@
+namespace ResizingRadGridView {
+    
+    
+    /// <summary>
+    /// App
+    /// </summary>
+    public partial class App : System.Windows.Application {
+    }
+}
